@@ -10,16 +10,11 @@ namespace Tests
     {
         static readonly XmlSerializer Serializer = new XmlSerializer(typeof(sObject));
 
-        static string Write(sObject record)
+        static T RoundTrip<T>(T record, out string xml) where T : sObject
         {
             var writer = new StringWriter();
             Serializer.Serialize(writer, record);
-            return writer.ToString();
-        }
-
-        static T RoundTrip<T>(T record, out string xml) where T : sObject
-        {
-            xml = Write(record);
+            xml = writer.ToString();
             return Assert.IsType<T>(Serializer.Deserialize(new StringReader(xml)));
         }
 

@@ -96,7 +96,7 @@ namespace Tests
             Assert.Equal(EZIP_API_ERROR.EZIP_VOLUME_ALREADY_CREATED, Add(Volume("Projects", true)));
             Assert.NotEmpty(error.ToString());
             error.Clear();
-            Assert.Equal(EZIP_API_ERROR.EZIP_PARAM_ERROR, Add(Volume("", false)));
+            Assert.Equal("EZIP_PARAM_ERROR", Add(Volume("", false)).ToString());
             Assert.NotEmpty(error.ToString());
             error.Clear();
             var missing = Volume("Missing", false);

@@ -10,11 +10,7 @@ namespace dalmevia.ezip
 		EZIP_NO_ERROR		   =    0,
 		EZIP_OS_ERROR		   =   -1,
 		EZIP_PARAM_ERROR	   =   -2,
-		/// <summary>
-		/// This shares the value -2 with EZIP_PARAM_ERROR, so a returned -2 cannot tell the two
-		/// apart, and ToString may print either name.
-		/// </summary>
-		EZIP_UNIMPLEMENTED     =   -2,
+		EZIP_UNIMPLEMENTED     =   -4,
 		EZIP_OUT_OF_MEMORY	   =   -3,
 		EZIP_VOLUME_ALREADY_CREATED = -5,
 
